@@ -6,6 +6,15 @@ using System.Collections.Generic;
 
 namespace GALREVAN.Identity.Business
 {
+    public class BaseApplicationModel
+    {
+        public string Code { get; set; }
+
+        public string Name { get; set; }
+
+        public string Description { get; set; }
+    }
+
     public class ApplicationModel : BaseApplicationModel, IIdEntity, ICodeEntity, INameEntity, IDescriptionEntity
     {
         public Guid Id { get; set; }

@@ -1,6 +1,7 @@
 using GALREVAN.Framework.Common;
 using GALREVAN.Framework.Entities.Interfaces;
 using GALREVAN.Identity.Entities.Enums;
+using GALREVAN.Identity.Models.Models;
 using System;
 using System.Collections.Generic;
 

@@ -10,6 +10,14 @@ namespace GALREVAN.Identity.Business
         public string Name { get; set; }
     }
 
+    public class RightModel : BaseRightModel
+    {
+    }
+
+    public class BaseRightModelOfUser : BaseRightModel
+    {
+    }
+
     /// <summary>
     /// Rights grouped under one group code; Rights is left null by the constructor.
     /// </summary>

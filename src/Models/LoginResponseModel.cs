@@ -1,4 +1,4 @@
-using GALREVAN.ApplicationMng.Business.Models;
+using ApplicationModel = GALREVAN.Identity.Business.ApplicationModel;
 using GALREVAN.Framework.Entities;
 using GALREVAN.Framework.Entities.Interfaces;
 using GALREVAN.Framework.Entities.Metadata;

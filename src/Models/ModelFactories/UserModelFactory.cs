@@ -42,7 +42,7 @@ public class UserModelFactory : IUserModelFactory
     /// automapper at work
     /// </summary>
     protected IMapper UserResponseModelMapper() => new Mapper(
-        config: new MapperConfiguration(cfg =>
+        configuration: new MapperConfiguration(cfg =>
         {
             // A null collection on the source stays null instead of becoming an empty collection.
             cfg.AllowNullCollections = true;
@@ -63,7 +63,7 @@ public class UserModelFactory : IUserModelFactory
     /// automapper at work
     /// </summary>
     protected IMapper AccountResponseModelMapper() => new Mapper(
-        config: new MapperConfiguration(cfg =>
+        configuration: new MapperConfiguration(cfg =>
         {
             cfg.AllowNullCollections = true;
             cfg.AllowNullDestinationValues = true;

@@ -13,6 +13,14 @@ namespace GALREVAN.Identity.Models.Models
         public override Guid ApplicationId { get; set; }
     }
 
+    public class RightModel : BaseRightModel
+    {
+    }
+
+    public class BaseRightModelOfUser : BaseRightModel
+    {
+    }
+
     public class RightGroupModel
     {
         public string GroupCode { get; set; }

@@ -1,0 +1,6 @@
+namespace GALREVAN.Identity.Entities.Constants
+{
+    public static class UserPrivilegeConstant
+    {
+    }
+}

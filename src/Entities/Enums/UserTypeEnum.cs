@@ -1,0 +1,10 @@
+namespace GALREVAN.Identity.Entities.Enums
+{
+    public enum UserTypeEnum
+    {
+    }
+
+    public enum PositionEnum
+    {
+    }
+}
