@@ -69,7 +69,7 @@ namespace GALREVAN.Identity.Tests
             var users = new List<IdmUser> { StoredUser("an"), StoredUser("binh") };
             var page = new Pagination<IdmUser> { Page = 2, Size = 10, TotalElements = 12, Content = users };
 
-            var list = factory.Create((IEnumerable<IdmUser>)users);
+            var list = factory.Create(users);
             var mapped = factory.Create(page);
 
             Assert.Equal(new[] { "an", "binh" }, list.Select(u => u.UserName));
