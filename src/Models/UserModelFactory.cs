@@ -10,32 +10,24 @@ namespace GALREVAN.Identity.Models
     {
         public LoginResponseModel CreateAccountResponseModel(IdmUser idmUser)
         {
-            var accountResponseModelMapper = AccountResponseModelMapper();
-            
-            return accountResponseModelMapper.Map<LoginResponseModel>(idmUser);
+            return AccountResponseModelMapper().Map<LoginResponseModel>(idmUser);
         }
 
         public UserResponseModel Create(IdmUser idmUser)
         {
-            var userResponseModelMapper = UserResponseModelMapper();
-
-            return userResponseModelMapper.Map<UserResponseModel>(idmUser);
+            return UserResponseModelMapper().Map<UserResponseModel>(idmUser);
         }
 
         public Pagination<UserResponseModel> Create(Pagination<IdmUser> idmUser)
         {
-            var userResponseModelMapper = UserResponseModelMapper();
-
-            return userResponseModelMapper.Map<Pagination<UserResponseModel>>(idmUser);
+            return UserResponseModelMapper().Map<Pagination<UserResponseModel>>(idmUser);
         }
 
         public IEnumerable<UserResponseModel> Create(IEnumerable<IdmUser> idmUser)
         {
-            var userResponseModelMapper = UserResponseModelMapper();
-
             // An enumerable is mapped element by element with the same per-user map; a null input
             // stays null because null collections are allowed.
-            return userResponseModelMapper.Map<IEnumerable<UserResponseModel>>(idmUser);
+            return UserResponseModelMapper().Map<IEnumerable<UserResponseModel>>(idmUser);
         }
 
         protected IMapper UserResponseModelMapper()
