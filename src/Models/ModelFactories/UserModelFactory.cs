@@ -50,8 +50,8 @@ public class UserModelFactory : IUserModelFactory
             // MemberList.None skips the check for unmapped members, so response members with no
             // matching user member are left unset without error.
             cfg.CreateMap<IdmUser, UserResponseModel>(MemberList.None)
-                .ForMember(d => d.UserProfile, s => s.MapFrom(d => d.CreateUserProfile()))
-                .ForMember(d => d.UserProfile2, s => s.MapFrom(d => d.CreateUserProfile2()));
+                .ForMember(d => d.UserProfile, o => o.MapFrom(s => s.CreateUserProfile()))
+                .ForMember(d => d.UserProfile2, o => o.MapFrom(s => s.CreateUserProfile2()));
 
 
             // This map depends on the user map above being in the same configuration.
@@ -70,8 +70,8 @@ public class UserModelFactory : IUserModelFactory
             // The profile mapping must match the user response map so both responses carry the
             // same profile data.
             cfg.CreateMap<IdmUser, LoginResponseModel>(MemberList.None)
-                .ForMember(d => d.UserProfile, s => s.MapFrom(d => d.CreateUserProfile()))
-                .ForMember(d => d.UserProfile2, s => s.MapFrom(d => d.CreateUserProfile2()));
+                .ForMember(d => d.UserProfile, o => o.MapFrom(s => s.CreateUserProfile()))
+                .ForMember(d => d.UserProfile2, o => o.MapFrom(s => s.CreateUserProfile2()));
         }));
 
         }
